@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Text;
 
 using BRITETO.EntLib.Ports;
 using BRITETO.ProvideBase;
@@ -565,5 +568,232 @@ namespace BRITETO.Printer
         /// Horizontal step (mm)
         /// </summary>
         public float motion_h;
+    }
+
+    /// <summary>
+    /// Base class of the printers: talks to the printer through the port that the program hands it
+    /// </summary>
+    public class BasePrinter
+    {
+        #region Code tables
+
+        /// <summary>
+        /// Code table names, as the code page list of the settings dialogs shows them
+        /// </summary>
+        private static readonly string[] CodeTableNames = {
+                    "PC437", "Katakana", "PC850", "PC860", "PC863", "PC865",
+                    "PC851", "PC853", "PC857", "PC737", "ISO8859-7", "WPC1252", "PC866", "PC852", "PC858",
+                    "Thai42", "Thai11", "Thai13", "Thai14", "Thai16", "Thai17", "Thai18",
+                    "TCVN-3(1)", "TCVN-3(2)", "PC720", "WPC775", "PC855", "PC861", "PC862", "PC864", "PC869",
+                    "ISO8859-2", "ISO8859-15", "PC1098", "PC1118", "PC1119", "PC1125",
+                    "WPC1250", "WPC1251", "WPC1253", "WPC1254", "WPC1255", "WPC1256", "WPC1257", "WPC1258", "KZ-1048",
+                };
+
+        /// <summary>
+        /// The printer's number of each code table (ESC t n)
+        /// </summary>
+        private static readonly int[] CodeTableNumbers = {
+                    0, 1, 2, 3, 4, 5,
+                    11, 12, 13, 14, 15, 16, 17, 18, 19,
+                    20, 21, 22, 23, 24, 25, 26,
+                    30, 31, 32, 33, 34, 35, 36, 37, 38,
+                    39, 40, 41, 42, 43, 44,
+                    45, 46, 47, 48, 49, 50, 51, 52, 53,
+                };
+
+        #endregion
+
+        #region Constructor
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="modelName">Printer Model Name</param>
+        public BasePrinter(string modelName)
+        {
+            ModelName = modelName;
+        }
+
+        #endregion
+
+        #region Port
+
+        /// <summary>
+        /// Printer Model Name
+        /// </summary>
+        public string ModelName { get; private set; }
+
+        /// <summary>
+        /// The port the printer is reached through
+        /// </summary>
+        public IPort Port { get; set; }
+
+        /// <summary>
+        /// Port is open
+        /// </summary>
+        public bool IsPortOpen
+        {
+            get { return Port != null && Port.IsOpen; }
+        }
+
+        /// <summary>
+        /// Open port; when the printer can't be reached, IsPortOpen stays false
+        /// </summary>
+        public void OpenPort()
+        {
+            try
+            {
+                Port.OpenPort();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Close port
+        /// </summary>
+        public void ClosePort()
+        {
+            if (Port != null)
+            {
+                Port.ClosePort();
+            }
+        }
+
+        /// <summary>
+        /// Write data
+        /// </summary>
+        /// <param name="data">Data</param>
+        /// <param name="length">Length of data</param>
+        /// <returns>false when the write failed</returns>
+        public bool WriteData(byte[] data, int length)
+        {
+            try
+            {
+                Port.WriteData(data, 0, length);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Read data
+        /// </summary>
+        /// <param name="data">Filled with what the printer sent</param>
+        /// <returns>Count of bytes read, 0 when nothing came within the port's read timeout</returns>
+        public int ReadData(ref byte[] data)
+        {
+            try
+            {
+                return Port.ReadData(data, 0, data.Length);
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Send a command and read the answer, opening the port when it is closed and leaving it as found
+        /// </summary>
+        private int Query(byte[] command, byte[] answer)
+        {
+            bool wasOpen = IsPortOpen;
+            if (!wasOpen)
+            {
+                OpenPort();
+            }
+            int count = WriteData(command, command.Length) ? ReadData(ref answer) : 0;
+            if (!wasOpen)
+            {
+                ClosePort();
+            }
+            return count;
+        }
+
+        private static byte[] GetCommand(Command command)
+        {
+            switch (command)
+            {
+                case Command.PRINTER_STATUS: return new byte[] { 0x10, 0x04, 0x01 };                                  // DLE EOT 1
+                case Command.IMAGE_QUERY_IMAGES: return new byte[] { 0x1D, 0x28, 0x4C, 0x04, 0x00, 0x30, 0x40, 0x4B, 0x43 }; // GS ( L fn 64 "KC"
+                default: return null;
+            }
+        }
+
+        #endregion
+
+        #region Printer information
+
+        /// <summary>
+        /// Detect the printer's command mode
+        /// </summary>
+        /// <returns>0 (ESC) when the printer answers an ESC/POS status query, 1 (TSC) when it doesn't</returns>
+        public int IsESCProtocol()
+        {
+            return Query(GetCommand(Command.PRINTER_STATUS), new byte[16]) > 0 ? 0 : 1;
+        }
+
+        /// <summary>
+        /// Firmware version asked in TSC mode ("~!V", answered as "1.00.57")
+        /// </summary>
+        /// <returns>The version as the ESC answer to GS I A gives it (157 for 1.00.57), 0 when no answer</returns>
+        public int CheckVersionTSC()
+        {
+            byte[] answer = new byte[20];
+            if (Query(Encoding.ASCII.GetBytes("~!V\r\n"), answer) < 7)
+            {
+                return 0;
+            }
+            return (answer[0] - 48) * 100 + (answer[2] - 48) * 100 + (answer[3] - 48) * 10 + (answer[5] - 48) * 10 + (answer[6] - 48);
+        }
+
+        /// <summary>
+        /// Code table lookup
+        /// </summary>
+        /// <param name="name">Code table name, or empty to look up index</param>
+        /// <param name="index">Code table number, used when name is empty</param>
+        /// <returns>The number of the named table, or the name of the numbered table; null when there is none</returns>
+        public string GetCodeTableIndex(string name, string index)
+        {
+            for (int i = 0; i < CodeTableNames.Length; i++)
+            {
+                if (string.IsNullOrEmpty(name) && CodeTableNumbers[i].ToString() == index)
+                {
+                    return CodeTableNames[i];
+                }
+                if (CodeTableNames[i] == name)
+                {
+                    return CodeTableNumbers[i].ToString();
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The images stored in the printer
+        /// </summary>
+        /// <returns>Each image's two key bytes</returns>
+        public List<byte[]> GetImageList()
+        {
+            List<byte[]> images = new List<byte[]>();
+            byte[] answer = new byte[1024];
+            int count = Query(GetCommand(Command.IMAGE_QUERY_IMAGES), answer);
+            // Answer: 0x37 0x72 status, then the key codes two bytes each, then NUL
+            if (count >= 3 && answer[0] == 0x37 && answer[1] == 0x72)
+            {
+                for (int i = 3; i + 1 < count && answer[i] != 0; i += 2)
+                {
+                    images.Add(new byte[] { answer[i], answer[i + 1] });
+                }
+            }
+            return images;
+        }
+
+        #endregion
     }
 }

@@ -1,0 +1,11 @@
+using System;
+
+namespace BRITETO.ProvideBase
+{
+    /// <summary>
+    /// Display the message event parameters
+    /// </summary>
+    public class ShowMessageEventArgs : EventArgs
+    {
+    }
+}
