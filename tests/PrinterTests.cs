@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
@@ -54,10 +55,10 @@ namespace BRITETO.Tests
             {
                 PrinterUtility.SetPrinterList(combo);
                 Assert.Equal(28, combo.Items.Count);
-                Assert.Contains("HLP106B", combo.Items.Cast());
+                Assert.Contains("HLP106B", combo.Items.Cast<string>());
                 Standard.company = OemCompany.MKT_HLP;
                 PrinterUtility.SetPrinterList(combo);
-                Assert.Equal(new[] { "HLP106A", "HLP106B", "HLP106D", "HLP106E", "LPG4", "JT888", "G42D" }, combo.Items.Cast());
+                Assert.Equal(new[] { "HLP106A", "HLP106B", "HLP106D", "HLP106E", "LPG4", "JT888", "G42D" }, combo.Items.Cast<string>());
             }
             finally
             {
@@ -125,7 +126,7 @@ namespace BRITETO.Tests
                 ListBox list = new ListBox();
                 list.Items.Add("old");
                 PrinterUtility.SetImageList(list, printer);
-                Assert.Equal(new[] { "A1", "B2", "C3" }, list.Items.Cast());
+                Assert.Equal(new[] { "A1", "B2", "C3" }, list.Items.Cast<string>());
                 Assert.False(printer.IsPortOpen);
                 stub.ImageKeys = new string[0];
                 PrinterUtility.SetImageList(list, printer);
@@ -182,17 +183,6 @@ namespace BRITETO.Tests
             finally
             {
                 stub.Stop();
-            }
-        }
-    }
-
-    internal static class ItemsExtensions
-    {
-        internal static IEnumerable<string> Cast(this System.Collections.IList items)
-        {
-            foreach (object item in items)
-            {
-                yield return (string)item;
             }
         }
     }
