@@ -240,7 +240,7 @@ namespace BRITETO.Tests
                 onKeyPress.Invoke(antiSticking, new object[] { press });
                 Assert.Equal(!char.IsDigit(key) && key != '\b', press.Handled);
             }
-            foreach (var value in new[] { Tuple.Create("400", "300"), Tuple.Create("10", "35"), Tuple.Create("120", "120") })
+            foreach (var value in new[] { Tuple.Create("400", "300"), Tuple.Create("10", "35"), Tuple.Create("120", "120"), Tuple.Create("", "35") })
             {
                 length.Text = value.Item1;
                 onLeave.Invoke(length, new object[] { EventArgs.Empty });
@@ -249,6 +249,9 @@ namespace BRITETO.Tests
             antiSticking.Text = "256";
             onLeave.Invoke(antiSticking, new object[] { EventArgs.Empty });
             Assert.Equal("255", antiSticking.Text);
+            antiSticking.Text = "";
+            onLeave.Invoke(antiSticking, new object[] { EventArgs.Empty });
+            Assert.Equal("0", antiSticking.Text);
             form.Dispose();
         }
     }

@@ -493,6 +493,10 @@ namespace BRITETO.PrinterSetting
         {
             if (sender == this.txtLabelLength)
             {
+                if (this.txtLabelLength.Text.Trim() == "")
+                {
+                    this.txtLabelLength.Text = "35";
+                }
                 if (float.Parse(this.txtLabelLength.Text.Trim()) > 300f)
                 {
                     this.txtLabelLength.Text = "300";
@@ -504,6 +508,10 @@ namespace BRITETO.PrinterSetting
             }
             if (sender == this.txtPreventGluePaper)
             {
+                if (this.txtPreventGluePaper.Text.Trim() == "")
+                {
+                    this.txtPreventGluePaper.Text = "0";
+                }
                 if (int.Parse(this.txtPreventGluePaper.Text.Trim()) > 255)
                 {
                     this.txtPreventGluePaper.Text = "255";
