@@ -63,8 +63,8 @@ namespace BRITETO.Printer
         public static void SetImageList(ListBox obj, BasePrinter printer)
         {
             obj.Items.Clear();
-            List<Byte[]> fontList = printer.GetImageList();
-            foreach (Byte[] v in fontList)
+            List<Byte[]> imageList = printer.GetImageList();
+            foreach (Byte[] v in imageList)
             {
                 obj.Items.Add(((char)v[0]).ToString() + ((char)v[1]).ToString());
             }
