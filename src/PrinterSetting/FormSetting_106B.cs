@@ -14,7 +14,7 @@ namespace BRITETO.PrinterSetting
         private byte[] dataReceived = new byte[256];          //数组接收数据
 
         private BasePrinter printer;
-        public int WhichProtocol = 0;
+        public int WhichProtocol = ESC_PROTOCOL;
 
         public bool IsFactory = false;
 
@@ -100,7 +100,7 @@ namespace BRITETO.PrinterSetting
                 printer.WriteData(checkVersion, checkVersion.Length);
                 System.Threading.Thread.Sleep(200);
                 byte[] data = new byte[20];
-                int length = printer.ReadData(ref data);
+                printer.ReadData(ref data);
                 iVersionValue = (data[1] - 48) * 100 + (data[3] - 48) * 100 + (data[4] - 48) * 10 + (data[6] - 48) * 10 + (data[7] - 48);
             }
             if (WhichProtocol == TSC_PROTOCOL)
@@ -248,7 +248,7 @@ namespace BRITETO.PrinterSetting
                 }
             }
             #endregion
-            this.txtLabelLength.Text = (((int)(dataReceived[71] * 256) + (int)dataReceived[70]) / 8).ToString();
+            this.txtLabelLength.Text = ((dataReceived[71] * 256 + dataReceived[70]) / 8).ToString();
             cmbCodepage.Text = printer.GetCodeTableIndex("", dataReceived[55].ToString());
 
             if (dataReceived[59] < (this.cmbJudgePaperMode.Items.Count + 1))
